@@ -1,0 +1,20 @@
+using System;
+
+namespace com.galnotia.sw.model.client.system
+{
+    public class ClientConnection : BaseClass
+    {
+        public string Hostname { get; set; } = "localhost";
+        public int Port { get; set; } = 80; 
+		public string Protocol { get; set; } = "http";
+		public string Hubname { get; set; } = "jasmin";
+		public Guid Token { get; set; } = new Guid("00000000-0000-0000-0000-000000000000"); 
+		public string MediaTypeHeader { get; set; } = "application/json";
+		public string MediaGuidFormat { get; set; } = "D";
+
+	}
+
+
+
+
+}

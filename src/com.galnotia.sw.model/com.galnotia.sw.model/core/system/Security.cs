@@ -1,0 +1,8 @@
+namespace com.galnotia.sw.model.core.system
+{
+    public class Security : BaseClass
+    {
+        public string EncryptionKey { get; set; }
+
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace com.galnotia.sw.model.license.system
+{
+    public class SessionStatic : BaseClass
+    {
+        public string Name { get; set; }
+        public Guid MandateId { get; set; }
+
+    }
+}
