@@ -8,7 +8,7 @@ namespace com.galnotia.sw.model.client.system
         public int Port { get; set; } = 80; 
 		public string Protocol { get; set; } = "http";
 		public string Hubname { get; set; } = "jasmin";
-		public Guid Token { get; set; } = new Guid("00000000-0000-0000-0000-000000000000"); 
+		public Guid Token { get; set; } = Guid.Empty; 
 		public string MediaTypeHeader { get; set; } = "application/json";
 		public string MediaGuidFormat { get; set; } = "D";
 

@@ -149,7 +149,7 @@ namespace com.galnotia.sw.model.local.morpheus
 
         public Morpheus() : base()
         {
-            this.Id = Guid.Parse("{12016BD1-2E88-4D2A-BB8E-317385C98CF0}");
+            this.Id = SystemId;
         }
         public static Guid SystemId => Guid.Parse("{12016BD1-2E88-4D2A-BB8E-317385C98CF0}");
 
