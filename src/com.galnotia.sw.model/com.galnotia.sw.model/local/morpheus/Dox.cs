@@ -79,7 +79,7 @@ namespace com.galnotia.sw.model.local.morpheus
 
     }
 
-    /******************** Class Class DoxQueued *******************/
+    /******************** Class DoxQueued *******************/
 
     public class DoxQueued : BaseClass {
         public String BreadCrumb { get; set; }
